@@ -1,0 +1,35 @@
+using System;
+using UnityEngine;
+
+[System.Serializable]
+public class creaditMover : MonoBehaviour
+{
+	public virtual void Awake()
+	{
+		// Starts the credits 2.5 units behind the origin so the text begins off-screen before
+		// scrolling.
+		float newZ = 0f - 2.5f;
+		Vector3 __local_positionz68 = transform.position;
+		__local_positionz68.z = newZ;
+		transform.position = __local_positionz68;
+	}
+	
+	public virtual void Start()
+	{
+		Screen.sleepTimeout = -1;
+	}
+	
+	public virtual void LateUpdate()
+	{
+		// Moves 1.5 units per second, so from -2.5 to 62 the scroll takes about 43 seconds
+		// regardless of frame rate.
+		float newZ = transform.position.z + Time.deltaTime * 1.5f;
+		Vector3 __local_positionz69 = transform.position;
+		__local_positionz69.z = newZ;
+		transform.position = __local_positionz69;
+		
+		// Escape also covers the Android back button; either path returns to the start menu.
+		if (gameObject.transform.position.z > 62 || Input.GetKey(KeyCode.Escape))
+			Application.LoadLevel("__start");
+	}
+}
