@@ -91,4 +91,25 @@ public partial class changeLanguage : MonoBehaviour
 				(GetComponent(typeof(TextMesh)) as TextMesh).text = LanguageManager.Translate(langEntry);
 		}
 	}
+
+	// Puts the language's font and material on the label and moves it for that language's layout.
+	public virtual void setLanguageSpecificAttributes(string language, int index, string direction, Font font, Material fontMat, bool layoutChanges)
+	{
+		if (justTranslation)
+			return;
+		TextMesh label = GetComponent(typeof(TextMesh)) as TextMesh;
+		if (needsFontChange) {
+			label.font = font;
+			renderer.material = fontMat;
+		}
+		Vector3 pos = transform.localPosition;
+		if (layoutChanges) {
+			// x is the horizontal offset, y the character size.
+			pos.x += requiredOffsetAndSizeChange[index].x;
+			label.characterSize = requiredOffsetAndSizeChange[index].y;
+		}
+		if (direction == "RTL")
+			pos.x += rtlHorizontalOffset;
+		transform.localPosition = pos;
+	}
 }

@@ -51,6 +51,7 @@ public class gameManager : MonoBehaviour {
 		// before the level plays.
 		destroyedEnemy = 0;		//resets destroyed enemy count before level load
 		destroyedGoodguy = 0;	// ^^^^ but for goodguy count
+		bombScript.noHitCounter = 0;	//bombs that hit nothing in this level
 		levelCleared = false;
 		bombInSceneCount = 0;
 		checkerBoard.active = false;

@@ -89,12 +89,12 @@ public class worldManager : UnityEngine.MonoBehaviour
 		if (releaseEpisode < 6)
 		{
 			var i2 = 6;
-			while (i2 > releaseEpisode)
+			while (i2 > releaseEpisode && i2 >= 2)
 			{
 				print(i2);
 				// Badges go on worldButtons[i2 - 2] for every world above releaseEpisode, counting
-				// down from 6 (e.g. releaseEpisode 3 badges indices 4, 3 and 2). A releaseEpisode
-				// of 1 or less reaches index 0, and 0 or below reaches index -1, which throws.
+				// down from 6 (e.g. releaseEpisode 3 badges indices 4, 3 and 2). World 1 has no
+				// button here, so the loop stops at world 2.
 				var badge = (UnityEngine.GameObject) UnityEngine.Object.Instantiate(
 						fullVersionBadge,
 						worldButtons[i2 - 2].transform.position + new UnityEngine.Vector3(0, 0.9f, -2.1f),
