@@ -8,7 +8,7 @@ using UnityEngine;
 /// </summary>
 public static class Host
 {
-	const int dragFrames = 10;
+	const float dragStep = 10f;	//pixels a finger moves in one frame, at most
 
 	public static void Start(string scene)
 	{
@@ -78,13 +78,16 @@ public static class Host
 		return true;
 	}
 
-	// A drag: the finger comes down on the object, moves in even steps to the end point, lifts there.
+	// A drag: the finger comes down on the object, moves in even steps of at most dragStep pixels
+	// to the end point, and lifts there.
 	static bool Drag(string from, Vector2? to)
 	{
 		Vector2? start = ScreenPoint(from);
 		if (start == null || to == null)
 			return false;
-		var delta = new Vector2((to.Value.x - start.Value.x) / dragFrames, (to.Value.y - start.Value.y) / dragFrames);
+		float dx = to.Value.x - start.Value.x, dy = to.Value.y - start.Value.y;
+		int dragFrames = Math.Max(1, (int)Math.Ceiling(Math.Sqrt(dx * dx + dy * dy) / dragStep));
+		var delta = new Vector2(dx / dragFrames, dy / dragFrames);
 		Touch(TouchPhase.Began, start.Value, new Vector2(0, 0));
 		for (int i = 1; i <= dragFrames; i++)
 			Touch(TouchPhase.Moved, new Vector2(start.Value.x + delta.x * i, start.Value.y + delta.y * i), delta);

@@ -20,7 +20,7 @@ public class lvl_buttonManager : MonoBehaviour
 	{
 		foreach (Touch touch in Input.touches)
 		{
-			if (touch.phase == TouchPhase.Ended)
+			if (touch.phase == TouchPhase.Began)
 			{
 				RaycastHit hit;
 				Ray ray = Camera.main.ScreenPointToRay(touch.position);
