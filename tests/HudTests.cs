@@ -18,11 +18,10 @@ public class HudTests : SceneTest
 		for (int i = 0; i < 120 && Find(creature) == null; i++)
 			Play("wait 1");
 		Assert.NotNull(Find(creature));
-		int before = Engine.Objects.Count;
 		Play("tap " + creature);
 		Assert.Null(Find(creature));
 		Assert.Contains("touch on " + creature.ToLowerInvariant(), log.ToString().ToLowerInvariant());
-		Assert.Equal(before, Engine.Objects.Count);
+		Assert.NotNull(Find(creature.ToLowerInvariant() + "Fx"));
 	}
 
 	[Fact]
