@@ -22,8 +22,6 @@ namespace UnityEngine
 		/// <summary>Builds the objects of the named scene; the host names it.</summary>
 		public static Action<string> sceneLoader;
 
-		public static List<GameObject> Objects { get { return objects.ToList(); } }
-
 		/// <summary>Host-side: finds a scene object by name, active or not.</summary>
 		public static GameObject Find(string name) { return objects.Find(o => o.name == name && !o.destroyed); }
 

@@ -4,13 +4,12 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+	public enum TouchPhase { Began, Moved, Ended }
 
-	public enum KeyCode { None, A, P, T, Escape, Space, Return }
+	public enum KeyCode { A, P, T, Escape }
 
 	public struct Touch
 	{
-		public int fingerId { get; set; }
 		public TouchPhase phase { get; set; }
 		public Vector2 position { get; set; }
 		public Vector2 deltaPosition { get; set; }

@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace UnityEngine
 {
-	public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
+	public enum ForceMode { Force, Impulse }
 
 	public class Collider : Component
 	{
@@ -40,11 +40,9 @@ namespace UnityEngine
 				return;
 			Vector3 direction = (p - (explosionPosition - Vector3.up * upwardsModifier)).normalized;
 			float push = explosionForce * (1 - distance / explosionRadius);
-			if (mode == ForceMode.Force || mode == ForceMode.Acceleration)
+			if (mode == ForceMode.Force)
 				push *= Time.fixedDeltaTime;
-			if (mode == ForceMode.Force || mode == ForceMode.Impulse)
-				push /= mass;
-			velocity += direction * push;
+			velocity += direction * (push / mass);
 		}
 	}
 
