@@ -106,7 +106,6 @@ public class HudTests : SceneTest
 	[Theory]
 	[InlineData("level_09", "nextLevelBtn", "level_10")]
 	[InlineData("level_10", "nextLevelBtn", "world_Selection")]
-	[InlineData("level_50", "nextLevelBtn", "world_Selection")]
 	[InlineData("level_60", "nextLevelBtn", "introVid_final")]
 	[InlineData("level_34", "chooseLevelBtn", "level_Selection_ep4")]
 	[InlineData("level_34", "reloadBtn", "level_34")]

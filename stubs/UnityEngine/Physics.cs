@@ -91,10 +91,10 @@ namespace UnityEngine
 		// comes into a trigger's box.
 		internal static void Simulate(float deltaTime)
 		{
+			foreach (GameObject o in Engine.objects.ToList())
+				if (o.active && o.rigidbody)
+					o.transform.position += o.rigidbody.velocity * deltaTime;
 			List<Collider> all = Colliders().ToList();
-			foreach (Collider body in all)
-				if (body.rigidbody)
-					body.transform.position += body.rigidbody.velocity * deltaTime;
 			foreach (Collider body in all.Where(c => c.rigidbody))
 				foreach (Collider trigger in all.Where(c => c.isTrigger && c.gameObject != body.gameObject))
 				{
