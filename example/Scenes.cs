@@ -13,9 +13,9 @@ public static class Scenes
 	{
 		Camera();
 		if (Regex.IsMatch(name, @"^level_\d\d$"))
-			Level(name, false);
+			Level(false);
 		else if (name == "tutorial")
-			Level(name, true);
+			Level(true);
 		else if (name == "__start")
 			Menu();
 		else if (name == "world_Selection")
@@ -34,7 +34,7 @@ public static class Scenes
 			Debug.Log("no scene named " + name);
 	}
 
-	static void Level(string name, bool tutorial)
+	static void Level(bool tutorial)
 	{
 		Languages();
 		Empty("achievements").AddComponent<GlobalAchievementManager>();

@@ -104,14 +104,9 @@ namespace UnityEngine
 		// Every new behaviour on an active object gets Awake before any gets Start.
 		static void Wake()
 		{
-			List<MonoBehaviour> all = Behaviours(false);
-			foreach (MonoBehaviour b in all)
-				if (!b.awoken && b.gameObject.active && !b.destroyed)
-				{
-					b.awoken = true;
-					Call(b, "Awake");
-				}
-			foreach (MonoBehaviour b in all)
+			foreach (GameObject o in objects.ToList())
+				Awaken(o);
+			foreach (MonoBehaviour b in Behaviours(false))
 				if (b.awoken && !b.started && b.enabled && b.gameObject.active && !b.destroyed)
 				{
 					b.started = true;
