@@ -43,6 +43,11 @@ public static class Host
 			case "wait" when word.Length == 2:
 				Wait(Number(word[1]));
 				return true;
+			case "load" when word.Length == 2:
+				// As a menu button loads a scene: at the end of the frame.
+				Application.LoadLevel(word[1]);
+				Frames(1);
+				return true;
 			case "show" when word.Length == 2:
 				Show(word[1]);
 				return true;
@@ -125,7 +130,19 @@ public static class Host
 			return;
 		}
 		var label = o.GetComponent<TextMesh>();
-		Debug.Log(name + ": " + (label ? "text \"" + label.text + "\", " : "") + "position " + o.transform.position + ", " + (o.active ? "active" : "inactive"));
+		Debug.Log(name + ": " + (label ? "text \"" + label.text + "\", " : "") + "position " + o.transform.position + ", " + (o.active ? "active" : "inactive") + Drawn(o.renderer));
+	}
+
+	// What is drawn of a renderer: its material, the material's texture and an alpha below 1.
+	static string Drawn(Renderer renderer)
+	{
+		if (!renderer)
+			return "";
+		if (!renderer.enabled)
+			return ", hidden";
+		Material material = renderer.material;
+		return ", material " + material.name + (material.mainTexture ? ", texture " + material.mainTexture.name : "")
+			+ (material.color.a < 1 ? ", alpha " + material.color.a.ToString("0.##", CultureInfo.InvariantCulture) : "");
 	}
 
 	static float Number(string text) { return float.Parse(text, CultureInfo.InvariantCulture); }
