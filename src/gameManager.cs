@@ -438,7 +438,7 @@ public class gameManager : MonoBehaviour {
 			
 			print("outLevelIntegerString: "+outLevelIntegerString);
 			//set medal only when player last level is lower than this scene
-			if(PlayerPrefs.GetInt("playerLevel") <= convertToInt(Application.loadedLevelName) || 
+			if(PlayerPrefs.GetInt("playerLevel") < convertToInt(Application.loadedLevelName) || 
 				!PlayerPrefs.HasKey ("level_"+outLevelIntegerString+"_medal"))
 				setMedal(Application.loadedLevelName,0);
 				

@@ -161,11 +161,10 @@ public class hudManagaer : MonoBehaviour
     //this function is when game is minimized (unfocused/hidden)
 	void OnApplicationPause(bool _pauseStatus)
 	{
-		if(_pauseStatus)
+		// Only acts when the app is suspended during play, so a paused game stays paused.
+		if(_pauseStatus && currentPage == Page.PLAY)
 		{
 			print("paused");
-			// Only acts when the app is suspended. It toggles the pause state, so an already
-			// paused game resumes while it is in the background.
 			switch (currentPage) {
 	            case Page.PLAY:
 	                PauseGame();

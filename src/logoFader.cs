@@ -75,14 +75,13 @@ public class logoFader : MonoBehaviour
 		renderer.material.color = color;
 		
 		float a = 0.0f;
-		// Alpha is multiplied by a running total, and it starts from 0, so it stays 0 for the
-		// whole loop.
+		// Alpha rises from 0 to 1 over one second.
 		while (a <= 1.0f) 
 		{
 			//time taken to add up alpha
 			a += Time.deltaTime;
 			//apply it to cube alpha
-			float newAlpha = renderer.material.color.a * a;
+			float newAlpha = a;
 			Color color2 = renderer.material.color;
 			color2.a = newAlpha;
 			renderer.material.color = color2;

@@ -127,8 +127,7 @@ public class motherMover : MonoBehaviour{
 			sliding = true;
 			
 			// Offset is 9 minus the distance moved from previousX rounded up, wrapping at 9, so
-			// the glide ends on the next multiple of 9: moving 2.5 gives 6. Beyond 18 the last
-			// offset stays.
+			// the glide ends on the next multiple of 9: moving 2.5 gives 6.
 			if(Mathf.Abs(transform.position.x - previousX) > 0 && Mathf.Abs(transform.position.x - previousX) <= 1){
 				jumpOffset = 8;
 			}
@@ -182,6 +181,9 @@ public class motherMover : MonoBehaviour{
 			}
 			else if(Mathf.Abs(transform.position.x - previousX) > 17 && Mathf.Abs(transform.position.x - previousX) <= 18){
 				jumpOffset = 0;
+			}
+			else if(Mathf.Abs(transform.position.x - previousX) > 18){
+				jumpOffset = (9 - (int)Mathf.Ceil(Mathf.Abs(transform.position.x - previousX)) % 9) % 9;
 			}
 			// Moved right: target is Ceil(x + offset). From previousX -9 to -6.5, offset 6 gives
 			// Ceil(-0.5) = 0.
@@ -254,6 +256,7 @@ public class motherMover : MonoBehaviour{
 				Vector3 _placePos = transform.position;
 				_placePos.x = mySp;
 				transform.position = _placePos;
+				previousX = transform.position.x;
 				canSlide = true;
 				sliding = false;
 			}

@@ -119,7 +119,7 @@ public class stringTable_FR : MonoBehaviour {
 		hashtable_FR["LANG_INGAME_HOSTAGE_02"]				=	"Il est innocent. Ne le laissez pas tomber.";
 		hashtable_FR["LANG_INGAME_TOO_HEAVY"]				=	"Parfois, ils sont trop lourds!";
 		hashtable_FR["LANG_INGAME_SLIDY"]					=	"Mefiez-vous des blocs glaces!";
-		hashtable_FR["LANG_INGAME_COMM_01"]					=	"Ces gars en coleре sont  des Commandos!";
+		hashtable_FR["LANG_INGAME_COMM_01"]					=	"Ces gars en colere sont  des Commandos!";
 		hashtable_FR["LANG_INGAME_COMM_02"]					=	"Ils s'explosent pour sauver ceux qu'ils aiment!";
 		hashtable_FR["LANG_INGAME_SPACE"]					=	"Ces gars-la volent vers le haut! Debloquent leur chemin.";
 		hashtable_FR["LANG_INGAME_HOSTAGE_KILL"]			=	"Oh non! Une sans cervelle a glisse!";

@@ -3,8 +3,7 @@ using System.Collections;
 using UnityEngine;
 
 /// <summary>
-/// Table filed under the Hindi name; apart from the option title its values are English text, and
-/// the last entry repeats the French string.
+/// Table filed under the Hindi name; apart from the option title its values are English text.
 /// </summary>
 [Serializable]
 public class stringTable_HI : MonoBehaviour {
@@ -123,7 +122,6 @@ public class stringTable_HI : MonoBehaviour {
 		hashtable_HI["LANG_INGAME_BOMB_OUT"]				=	"Oops, You ran out of bombs!";
 		
 		hashtable_HI["LANG_MISC_ACHIEVEMENTS"]				=	"Achievements";
-		// This value is the same text as the French table's entry.
-		hashtable_HI["LANG_MISC_GETFULL"]					=	"obtenir la version complete";
+		hashtable_HI["LANG_MISC_GETFULL"]					=	"Available in Full Version";
 	}
 }

@@ -39,6 +39,9 @@ public class HudTests : SceneTest
 		Play("pause");
 		Assert.Equal(0f, Time.timeScale);
 		Assert.True(Find("pausePlane").active);
+		Play("pause");
+		Assert.Equal(0f, Time.timeScale);
+		Assert.True(Find("pausePlane").active);
 	}
 
 	[Fact]

@@ -86,6 +86,20 @@ public class LevelTests : SceneTest
 	}
 
 	[Fact]
+	public void LastLevelWonAgainWithoutTheMedalKeepsTheMedal()
+	{
+		PlayerPrefs.SetInt("playerLevel", 60);
+		PlayerPrefs.SetInt("level_60_medal", 1);
+		Start("level_60");
+		PlaceBomb(3, 5);
+		Play("tap _tnt", "wait 12.5");
+		PlaceBomb(3, 0);
+		Play("tap _tnt", "wait 5");
+		Assert.True(Find("winPlane").renderer.enabled);
+		Assert.Equal(1, PlayerPrefs.GetInt("level_60_medal"));
+	}
+
+	[Fact]
 	public void BombPlacedAfterABlastWaitsForTheNextTap()
 	{
 		Start("level_01");

@@ -166,6 +166,7 @@ public class MenuTests : SceneTest
 	[Theory]
 	[InlineData(-200, -9, "Level 2")]
 	[InlineData(-500, -18, "Level 3")]
+	[InlineData(-680, -27, "Level 4")]
 	public void SwipeGlidesToTheNextWorldAndSnaps(float pixels, float stop, string title)
 	{
 		Start("world_Selection");
