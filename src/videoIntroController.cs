@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using UnityEngine;
-using UnityScript.Lang;
 
 /// <summary>
 /// Runs the intro: four images fade and slide in one by one, fly out after 9.5 seconds, then a
@@ -55,7 +54,7 @@ public class videoIntroController : MonoBehaviour
 	public virtual IEnumerator animateFadeObjects()
 	{
 		int _index = 0;
-		while (_index < UnityScript.Lang.Extensions.get_length((Array)this.fadeObjectsArray))
+		while (_index < fadeObjectsArray.Length)
 		{
 			StartCoroutine_Auto(brighten(_index));
 			// New fades start 1.8 seconds apart; brighten adds its own delay on top.
@@ -167,7 +166,7 @@ public class videoIntroController : MonoBehaviour
 		if (!(t < 1))
 		{
 			int secondSetIndex = 0;
-			while (secondSetIndex < UnityScript.Lang.Extensions.get_length((Array)this.secondSetObjectsArray))
+			while (secondSetIndex < secondSetObjectsArray.Length)
 			{
 				StartCoroutine_Auto(bringSecondImageSet(secondSetIndex));
 				yield return new WaitForSeconds((float)0.4);

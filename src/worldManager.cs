@@ -1,8 +1,5 @@
 using System;
 
-using Boo.Lang.Runtime;
-using UnityScript.Lang;
-
 [System.Serializable]
 public class worldManager : UnityEngine.MonoBehaviour
 {
@@ -62,7 +59,7 @@ public class worldManager : UnityEngine.MonoBehaviour
 		if (UnityEngine.PlayerPrefs.HasKey("episode"))
 		{
 			episode = UnityEngine.PlayerPrefs.GetInt("episode");
-			print(RuntimeServices.op_Addition("loading episode: ", episode.ToString()));
+			print("loading episode: " + episode);
 		}
 		else
 		{
@@ -100,7 +97,7 @@ public class worldManager : UnityEngine.MonoBehaviour
 						worldButtons[i2 - 2].transform.position + new UnityEngine.Vector3(0, 0.9f, -2.1f),
 						worldButtons[i2 - 2].transform.rotation
 					);
-				badge.name = RuntimeServices.op_Addition("buyBadge", i2.ToString());
+				badge.name = "buyBadge" + i2;
 				badge.transform.parent = worldButtons[i2 - 2].transform;
 				i2--;
 			}
@@ -165,20 +162,20 @@ public class worldManager : UnityEngine.MonoBehaviour
 		// holds back the medal labels and the sleep setting.
 		yield return new UnityEngine.WaitForSeconds(0.03f);
 		Init();
-		((UnityEngine.TextMesh) medalTextLable[0].GetComponent(typeof(UnityEngine.TextMesh))).text = RuntimeServices.op_Addition(countEpisodeMedals(1), "/10");
+		((UnityEngine.TextMesh) medalTextLable[0].GetComponent(typeof(UnityEngine.TextMesh))).text = countEpisodeMedals(1) + "/10";
 		// The label shows the medal count out of 10 once the medal total reaches the requirement,
 		// and " x  " followed by the requirement otherwise. Unlike Init, this check ignores
 		// releaseEpisode, so an unreleased world can still show its count.
-		if (medals >= level_2_unlock_req) ((UnityEngine.TextMesh) medalTextLable[1].GetComponent(typeof(UnityEngine.TextMesh))).text = RuntimeServices.op_Addition(countEpisodeMedals(2), "/10");
-		else ((UnityEngine.TextMesh) medalTextLable[1].GetComponent(typeof(UnityEngine.TextMesh))).text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(" x  ", level_2_unlock_req), string.Empty);
-		if (medals >= level_3_unlock_req) ((UnityEngine.TextMesh) medalTextLable[2].GetComponent(typeof(UnityEngine.TextMesh))).text = RuntimeServices.op_Addition(countEpisodeMedals(3), "/10");
-		else ((UnityEngine.TextMesh) medalTextLable[2].GetComponent(typeof(UnityEngine.TextMesh))).text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(" x  ", level_3_unlock_req), string.Empty);
-		if (medals >= level_4_unlock_req) ((UnityEngine.TextMesh) medalTextLable[3].GetComponent(typeof(UnityEngine.TextMesh))).text = RuntimeServices.op_Addition(countEpisodeMedals(4), "/10");
-		else ((UnityEngine.TextMesh) medalTextLable[3].GetComponent(typeof(UnityEngine.TextMesh))).text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(" x  ", level_4_unlock_req), string.Empty);
-		if (medals >= level_5_unlock_req) ((UnityEngine.TextMesh) medalTextLable[4].GetComponent(typeof(UnityEngine.TextMesh))).text = RuntimeServices.op_Addition(countEpisodeMedals(5), "/10");
-		else ((UnityEngine.TextMesh) medalTextLable[4].GetComponent(typeof(UnityEngine.TextMesh))).text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(" x  ", level_5_unlock_req), string.Empty);
-		if (medals >= level_6_unlock_req) ((UnityEngine.TextMesh) medalTextLable[5].GetComponent(typeof(UnityEngine.TextMesh))).text = RuntimeServices.op_Addition(countEpisodeMedals(6), "/10");
-		else ((UnityEngine.TextMesh) medalTextLable[5].GetComponent(typeof(UnityEngine.TextMesh))).text = RuntimeServices.op_Addition(RuntimeServices.op_Addition(" x  ", level_6_unlock_req), string.Empty);
+		if (medals >= level_2_unlock_req) ((UnityEngine.TextMesh) medalTextLable[1].GetComponent(typeof(UnityEngine.TextMesh))).text = countEpisodeMedals(2) + "/10";
+		else ((UnityEngine.TextMesh) medalTextLable[1].GetComponent(typeof(UnityEngine.TextMesh))).text = " x  " + level_2_unlock_req;
+		if (medals >= level_3_unlock_req) ((UnityEngine.TextMesh) medalTextLable[2].GetComponent(typeof(UnityEngine.TextMesh))).text = countEpisodeMedals(3) + "/10";
+		else ((UnityEngine.TextMesh) medalTextLable[2].GetComponent(typeof(UnityEngine.TextMesh))).text = " x  " + level_3_unlock_req;
+		if (medals >= level_4_unlock_req) ((UnityEngine.TextMesh) medalTextLable[3].GetComponent(typeof(UnityEngine.TextMesh))).text = countEpisodeMedals(4) + "/10";
+		else ((UnityEngine.TextMesh) medalTextLable[3].GetComponent(typeof(UnityEngine.TextMesh))).text = " x  " + level_4_unlock_req;
+		if (medals >= level_5_unlock_req) ((UnityEngine.TextMesh) medalTextLable[4].GetComponent(typeof(UnityEngine.TextMesh))).text = countEpisodeMedals(5) + "/10";
+		else ((UnityEngine.TextMesh) medalTextLable[4].GetComponent(typeof(UnityEngine.TextMesh))).text = " x  " + level_5_unlock_req;
+		if (medals >= level_6_unlock_req) ((UnityEngine.TextMesh) medalTextLable[5].GetComponent(typeof(UnityEngine.TextMesh))).text = countEpisodeMedals(6) + "/10";
+		else ((UnityEngine.TextMesh) medalTextLable[5].GetComponent(typeof(UnityEngine.TextMesh))).text = " x  " + level_6_unlock_req;
 		// Both branches set the same translated text, so world 7 never shows a count.
 		if (medals >= level_7_unlock_req) ((UnityEngine.TextMesh) medalTextLable[6].GetComponent(typeof(UnityEngine.TextMesh))).text = LanguageManager.Translate("LANG_WORLD_COMESOON");
 		else ((UnityEngine.TextMesh) medalTextLable[6].GetComponent(typeof(UnityEngine.TextMesh))).text = LanguageManager.Translate("LANG_WORLD_COMESOON");
