@@ -27,7 +27,7 @@ public class introFadeAnimation : MonoBehaviour
 		color.a = newAlpha = alpha;
 		Color color2;
 		((MonoBehaviour)this).renderer.material.color = color2 = color;
-		StartCoroutine_Auto(brighten());
+		StartCoroutine(brighten());
 	}
 
 	public virtual void Update()
@@ -62,7 +62,7 @@ public class introFadeAnimation : MonoBehaviour
 		{
 			((MonoBehaviour)(AnimatedTextureUV)(object)artistObject.GetComponent(typeof(AnimatedTextureUV))).enabled = (false);
 			// Runs as its own coroutine, so brighten ends while the move continues.
-			StartCoroutine_Auto(moveArtistOut());
+			StartCoroutine(moveArtistOut());
 		}
 	}
 

@@ -32,7 +32,7 @@ public class nextLevelBtn : MonoBehaviour
     {
         // A new coroutine starts every frame; each one only looks at the touches present in the
         // frame it started in.
-        StartCoroutine_Auto(touchManager());
+        StartCoroutine(touchManager());
     }
 
     public virtual IEnumerator touchManager()

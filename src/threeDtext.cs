@@ -83,7 +83,7 @@ public class threeDtext : MonoBehaviour
 				textIndex = 0;
 				((TextMesh)this.loseText.GetComponent(typeof(TextMesh))).text = text[textIndex];
 			}
-			StartCoroutine_Auto(animateText());
+			StartCoroutine(animateText());
 			backTrail.active = true;
 			loseText.active = true;
 			canAnimateLoseScreen = false;

@@ -32,7 +32,7 @@ public class videoIntroController : MonoBehaviour
 			Color color2;
 			array[fadeObjectIndex].renderer.material.color = color2 = color;
 		}
-		StartCoroutine_Auto(animateFadeObjects());
+		StartCoroutine(animateFadeObjects());
 	}
 
 	/// <summary>
@@ -44,7 +44,7 @@ public class videoIntroController : MonoBehaviour
 		Screen.sleepTimeout = -1;
 		// Initial waiting for animation
 		yield return new WaitForSeconds(9.5f);
-		StartCoroutine_Auto(shootFirstSetOut());
+		StartCoroutine(shootFirstSetOut());
 	}
 
 	public virtual void Update()
@@ -56,7 +56,7 @@ public class videoIntroController : MonoBehaviour
 		int _index = 0;
 		while (_index < fadeObjectsArray.Length)
 		{
-			StartCoroutine_Auto(brighten(_index));
+			StartCoroutine(brighten(_index));
 			// New fades start 1.8 seconds apart; brighten adds its own delay on top.
 			yield return new WaitForSeconds((float)1.8);
 			_index++;
@@ -168,7 +168,7 @@ public class videoIntroController : MonoBehaviour
 			int secondSetIndex = 0;
 			while (secondSetIndex < secondSetObjectsArray.Length)
 			{
-				StartCoroutine_Auto(bringSecondImageSet(secondSetIndex));
+				StartCoroutine(bringSecondImageSet(secondSetIndex));
 				yield return new WaitForSeconds((float)0.4);
 				secondSetIndex++;
 			}
