@@ -8,10 +8,9 @@ public class creaditMover : MonoBehaviour
 	{
 		// Starts the credits 2.5 units behind the origin so the text begins off-screen before
 		// scrolling.
-		float newZ = 0f - 2.5f;
-		Vector3 __local_positionz68 = transform.position;
-		__local_positionz68.z = newZ;
-		transform.position = __local_positionz68;
+		Vector3 position = transform.position;
+		position.z = -2.5f;
+		transform.position = position;
 	}
 	
 	public virtual void Start()
@@ -23,10 +22,9 @@ public class creaditMover : MonoBehaviour
 	{
 		// Moves 1.5 units per second, so from -2.5 to 62 the scroll takes about 43 seconds
 		// regardless of frame rate.
-		float newZ = transform.position.z + Time.deltaTime * 1.5f;
-		Vector3 __local_positionz69 = transform.position;
-		__local_positionz69.z = newZ;
-		transform.position = __local_positionz69;
+		Vector3 position = transform.position;
+		position.z += Time.deltaTime * 1.5f;
+		transform.position = position;
 		
 		// Escape also covers the Android back button; either path returns to the start menu.
 		if (gameObject.transform.position.z > 62 || Input.GetKey(KeyCode.Escape))

@@ -19,14 +19,11 @@ public class introFadeAnimation : MonoBehaviour
 		Time.timeScale = 1.0f;
 		// -1 stops the screen from dimming or sleeping while the intro plays.
 		Screen.sleepTimeout = -1;
-		int alpha = 0;
-		Color color = ((MonoBehaviour)this).renderer.material.color;
-		float newAlpha;
+		Color color = renderer.material.color;
 	
 		// Starts fully transparent so the fade in brighten begins from nothing.
-		color.a = newAlpha = alpha;
-		Color color2;
-		((MonoBehaviour)this).renderer.material.color = color2 = color;
+		color.a = 0;
+		renderer.material.color = color;
 		StartCoroutine(brighten());
 	}
 
@@ -37,7 +34,7 @@ public class introFadeAnimation : MonoBehaviour
 	public virtual IEnumerator brighten()
 	{
 		// The 2 second hold happens before any fade, so the object stays invisible for that time.
-		yield return new WaitForSeconds((float)2);
+		yield return new WaitForSeconds(2);
 		float t = 0;
 		float alpha = 0;
 		while (t <= 1.0f)
@@ -47,20 +44,15 @@ public class introFadeAnimation : MonoBehaviour
 			t += Time.deltaTime * 0.2f;
 			alpha += Time.deltaTime * 0.2f;
 	
-			float newAlpha;
-			float alpha2 = newAlpha = alpha;
-			Color color2;
-			Color color = color2 = ((MonoBehaviour)this).renderer.material.color;
-            float alpha3;
-			color.a = alpha3 = alpha2;
-			Color color3;
-			((MonoBehaviour)this).renderer.material.color = color3 = color;
+			Color color = renderer.material.color;
+			color.a = alpha;
+			renderer.material.color = color;
 			yield return null;
 		}
 		// Always true after the loop exits, since the loop only stops once t passes 1.
 		if (!(t < 1))
 		{
-			((MonoBehaviour)(AnimatedTextureUV)(object)artistObject.GetComponent(typeof(AnimatedTextureUV))).enabled = (false);
+			((AnimatedTextureUV)artistObject.GetComponent(typeof(AnimatedTextureUV))).enabled = false;
 			// Runs as its own coroutine, so brighten ends while the move continues.
 			StartCoroutine(moveArtistOut());
 		}
@@ -77,41 +69,21 @@ public class introFadeAnimation : MonoBehaviour
 		{
 			t += Time.deltaTime * 0.2f;
 	
-			float localSpace;
-			float positionX = localSpace = artistObject.transform.position.x - 0.043f;
-			Vector3 vector;
-			Vector3 position = vector = artistObject.transform.position;
-            float positionX2;
-			position.x = positionX2 = positionX;
-			Vector3 vector2;
-			artistObject.transform.position = vector2 = position;
+			Vector3 position = artistObject.transform.position;
+			position.x -= 0.043f;
+			artistObject.transform.position = position;
 	
-			float localScale;
-			float scaleX = localScale = background.transform.localScale.x + 0.002f;
-			Vector3 vector3;
-			Vector3 localScale2 = vector3 = background.transform.localScale;
-            float scaleX2;
-			localScale2.x = scaleX2 = scaleX;
-			Vector3 vector4;
-			background.transform.localScale = vector4 = localScale2;
+			Vector3 localScale = background.transform.localScale;
+			localScale.x += 0.002f;
+			background.transform.localScale = localScale;
 	
-			float localScale3;
-			float scaleZ = localScale3 = background.transform.localScale.z + 0.0012f;
-			Vector3 vector5;
-			Vector3 localScale4 = vector5 = background.transform.localScale;
-            float scaleZ2;
-			localScale4.z = scaleZ2 = scaleZ;
-			Vector3 vector6;
-			background.transform.localScale = vector6 = localScale4;
+			Vector3 localScale2 = background.transform.localScale;
+			localScale2.z += 0.0012f;
+			background.transform.localScale = localScale2;
 	
-			float position2;
-			float positionZ = position2 = background.transform.position.z - 0.002f;
-			Vector3 vector7;
-			Vector3 position3 = vector7 = background.transform.position;
-            float positionZ2;
-			position3.z = positionZ2 = positionZ;
-			Vector3 vector8;
-			background.transform.position = vector8 = position3;
+			Vector3 position2 = background.transform.position;
+			position2.z -= 0.002f;
+			background.transform.position = position2;
 			yield return null;
 		}
 	}

@@ -9,7 +9,7 @@ public class rotatorStand : MonoBehaviour
 {
 	public virtual void  Start()
 	{
-		((MonoBehaviour)this).rigidbody.Sleep();
+		rigidbody.Sleep();
 	}
 
 	public virtual void  Update()

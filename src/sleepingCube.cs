@@ -17,7 +17,7 @@ public class sleepingCube : MonoBehaviour
 	public virtual void Start()
 	{
 		if (startSleep)
-            ((MonoBehaviour)this).rigidbody.Sleep();
+            rigidbody.Sleep();
 	}
 
 	public virtual void  Update()

@@ -9,37 +9,27 @@ public class startFaderPlane : MonoBehaviour
 {
 	public virtual void Awake()
 	{
-		float alpha = 1f;
-		Color color = ((MonoBehaviour)this).renderer.material.color;
-		float y;
-		Vector3 position;
-		float alpha2 = color.a = alpha;
-		Color color2;
-		((MonoBehaviour)this).renderer.material.color = color2 = color;
+		Color color = renderer.material.color;
+		color.a = 1;
+		renderer.material.color = color;
 		// Places the plane at height 20, presumably in front of the scene camera.
-		y = 20f;
-		position = ((MonoBehaviour)this).transform.position;
-		float height;
-		position.y = height = y;
-		Vector3 position2;
-		((MonoBehaviour)this).transform.position = position2 = position;
+		Vector3 position = transform.position;
+		position.y = 20;
+		transform.position = position;
 	}
 	
 	public virtual void Update()
 	{
-		if (((MonoBehaviour)this).renderer.material.color.a > 0)
+		if (renderer.material.color.a > 0)
 		{	
 			// At 0.9 per second, alpha goes from 1 to 0 in about 1.1 seconds.
-			float newAlpha = ((MonoBehaviour)this).renderer.material.color.a - Time.deltaTime * 0.9f;
-			Color color = ((MonoBehaviour)this).renderer.material.color;
-			float alpha2;
-			color.a = alpha2 = newAlpha;
-			Color color2;
-			((MonoBehaviour)this).renderer.material.color = color2 = color;
+			Color color = renderer.material.color;
+			color.a -= Time.deltaTime * 0.9f;
+			renderer.material.color = color;
 		}
 		// Alpha may drop below zero on the last step; any value not above zero ends the fade and
 		// destroys the object.
-		if (!(((MonoBehaviour)this).renderer.material.color.a > 0))
-			UnityEngine.Object.Destroy((UnityEngine.Object)((MonoBehaviour)this).gameObject);
+		if (!(renderer.material.color.a > 0))
+			Destroy(gameObject);
 	}
 }

@@ -55,15 +55,11 @@ public class threeDtext : MonoBehaviour
 		// Centres a 500-wide box: on a 1280-wide screen, 640 - 250 = 390.
 		midPos = Screen.width / 2 - width / 2;
 		tmpCurrentX = startPos;
-		float localPosition;
-		Vector3 vector;
-		Vector3 localPosition2 = vector = loseText.transform.localPosition;
-		float localPosition3;
+		Vector3 localPosition = loseText.transform.localPosition;
 		// Divides by 50 to put the screen start in local units: -1200 / 50 = -24, matching the
 		// first SmoothStep start.
-		localPosition2.x = localPosition3 = startPos / 50;
-		Vector3 vector2;
-		loseText.transform.localPosition = vector2 = localPosition2;
+		localPosition.x = startPos / 50;
+		loseText.transform.localPosition = localPosition;
 	}
 
 	public virtual void Update()
@@ -103,16 +99,10 @@ public class threeDtext : MonoBehaviour
 			t += Time.deltaTime * 0.75f;
 			tmpCurrentX = Mathf.SmoothStep(startPos, midPos, t);
     
-			float y;
-			float localPositionY = y = Mathf.SmoothStep(-24, -0.5f, t);
-			Vector3 vector;
-			Vector3 localPosition = vector = loseText.transform.localPosition;
-			float x;
-			// The value named as Y is written to local X; the text moves sideways from -24 to
-			// -0.5.
-			localPosition.x = x = localPositionY;
-			Vector3 vector2;
-			loseText.transform.localPosition = vector2 = localPosition;
+			Vector3 localPosition = loseText.transform.localPosition;
+			// The text moves sideways from -24 to -0.5.
+			localPosition.x = Mathf.SmoothStep(-24, -0.5f, t);
+			loseText.transform.localPosition = localPosition;
 			yield return null;
 		}
 		// When t reaches 1, SmoothStep gives exactly midPos, so this phase runs whenever the first
@@ -125,14 +115,9 @@ public class threeDtext : MonoBehaviour
 				t2 += Time.deltaTime * 0.5f;
 				tmpCurrentX = Mathf.SmoothStep(midPos, midPos + 50, t2);
     
-				float z;
-				float localPositionY2 = z = Mathf.SmoothStep(-0.5f, 0.5f, t2);
-				Vector3 vector3;
-				Vector3 localPosition2 = vector3 = loseText.transform.localPosition;
-                float localPositionX;
-				localPosition2.x = localPositionX = localPositionY2;
-				Vector3 vector4;
-				loseText.transform.localPosition = vector4 = localPosition2;
+				Vector3 localPosition = loseText.transform.localPosition;
+				localPosition.x = Mathf.SmoothStep(-0.5f, 0.5f, t2);
+				loseText.transform.localPosition = localPosition;
 				yield return null;
 			}
 		}
@@ -146,14 +131,9 @@ public class threeDtext : MonoBehaviour
 				t3 += Time.deltaTime;
 				tmpCurrentX = Mathf.SmoothStep(midPos + 50, endPos, t3);
     
-				float x2;
-				float localPositionY3 = x2 = Mathf.SmoothStep(0.5f, (float)40, t3);
-				Vector3 vector5;
-				Vector3 localPosition3 = vector5 = loseText.transform.localPosition;
-                float localPositionX2;
-				localPosition3.x = localPositionX2 = localPositionY3;
-				Vector3 vector6;
-				loseText.transform.localPosition = vector6 = localPosition3;
+				Vector3 localPosition = loseText.transform.localPosition;
+				localPosition.x = Mathf.SmoothStep(0.5f, 40, t3);
+				loseText.transform.localPosition = localPosition;
 				yield return null;
 			}
 		}

@@ -21,16 +21,11 @@ public class videoIntroController : MonoBehaviour
 		// Needed if this level is loaded while the video image is showing
 		Time.timeScale = 1.0f;
 
-		int fadeObjectIndex = 0;
-		GameObject[] array = fadeObjectsArray;
-		for (int j = array.Length; fadeObjectIndex < j; fadeObjectIndex++)
+		for (int fadeObjectIndex = 0; fadeObjectIndex < fadeObjectsArray.Length; fadeObjectIndex++)
 		{
-			float alpha = 0;
-			Color color = array[fadeObjectIndex].renderer.material.color;
-            float alpha2;
-			color.a = alpha2 = alpha;
-			Color color2;
-			array[fadeObjectIndex].renderer.material.color = color2 = color;
+			Color color = fadeObjectsArray[fadeObjectIndex].renderer.material.color;
+			color.a = 0;
+			fadeObjectsArray[fadeObjectIndex].renderer.material.color = color;
 		}
 		StartCoroutine(animateFadeObjects());
 	}
@@ -58,7 +53,7 @@ public class videoIntroController : MonoBehaviour
 		{
 			StartCoroutine(brighten(_index));
 			// New fades start 1.8 seconds apart; brighten adds its own delay on top.
-			yield return new WaitForSeconds((float)1.8);
+			yield return new WaitForSeconds(1.8f);
 			_index++;
 		}
 	}
@@ -66,7 +61,7 @@ public class videoIntroController : MonoBehaviour
 	public virtual IEnumerator brighten(int _index)
 	{
 		// Extra delay grows with index: index 3 waits 3 / 3 + 0.5 = 1.5 seconds.
-		yield return new WaitForSeconds((float)(_index / 3f + 0.5f));
+		yield return new WaitForSeconds(_index / 3f + 0.5f);
 		float t = 0;
 		float alpha = 0;
 		while (t <= 1.0f)
@@ -75,39 +70,23 @@ public class videoIntroController : MonoBehaviour
 			t += Time.deltaTime * 0.6f;
 			alpha += Time.deltaTime * 0.6f;
 	
-			float newAlpha;
-			float alpha2 = newAlpha = alpha;
-			Color color2;
-			Color color = color2 = fadeObjectsArray[_index].renderer.material.color;
-			float alpha3;
-			color.a = alpha3 = alpha2;
-			Color color3;
-			fadeObjectsArray[_index].renderer.material.color = color3 = color;
+			Color color = fadeObjectsArray[_index].renderer.material.color;
+			color.a = alpha;
+			fadeObjectsArray[_index].renderer.material.color = color;
 	
 			// Images 0 and 2 come in from the left to x -3.5; the others come from the right to
 			// 3.5.
 			if (_index == 0 || _index == 2)
 			{
-				float positionX;
-				float localScaleX = positionX = Mathf.SmoothStep(-20, -3.5f, t);
-				Vector3 vector;
-				Vector3 position = vector = fadeObjectsArray[_index].transform.position;
-                float positionX2;
-
-				position.x = positionX2 = positionX;
-				Vector3 vector2;
-				fadeObjectsArray[_index].transform.position = vector2 = position;
+				Vector3 position = fadeObjectsArray[_index].transform.position;
+				position.x = Mathf.SmoothStep(-20, -3.5f, t);
+				fadeObjectsArray[_index].transform.position = position;
 			}
 			else
 			{
-				float positionX2;
-				float localScaleX2 = positionX2 = Mathf.SmoothStep((float)20, 3.5f, t);
-				Vector3 vector3;
-				Vector3 position2 = vector3 = fadeObjectsArray[_index].transform.position;
-                float positionX22;
-				position2.x = positionX22 = positionX2;
-				Vector3 vector4;
-				fadeObjectsArray[_index].transform.position = vector4 = position2;
+				Vector3 position = fadeObjectsArray[_index].transform.position;
+				position.x = Mathf.SmoothStep(20, 3.5f, t);
+				fadeObjectsArray[_index].transform.position = position;
 			}
 			yield return null;
 		}
@@ -123,43 +102,23 @@ public class videoIntroController : MonoBehaviour
 		{
 			t += Time.deltaTime * 0.9f;
 	
-			float newZ;
 			// Start values match where brighten and the scene leave each image; each one flies out
 			// along its own axis.
-			float newZ2 = newZ = Mathf.SmoothStep(2.13f, (float)12, t);
-			Vector3 vector;
-			Vector3 position = vector = fadeObjectsArray[0].transform.position;
-			float newZ3;
-			position.z = newZ3 = newZ2;
-			Vector3 vector2;
-			fadeObjectsArray[0].transform.position = vector2 = position;
+			Vector3 position = fadeObjectsArray[0].transform.position;
+			position.z = Mathf.SmoothStep(2.13f, 12, t);
+			fadeObjectsArray[0].transform.position = position;
 	
-			float newX;
-			float newX2 = newX = Mathf.SmoothStep(3.5f, (float)20, t);
-			Vector3 vector3;
-			Vector3 position2 = vector3 = fadeObjectsArray[1].transform.position;
-            float newX3;
-			position2.x = newX3 = newX2;
-			Vector3 vector4;
-			fadeObjectsArray[1].transform.position = vector4 = position2;
+			Vector3 position2 = fadeObjectsArray[1].transform.position;
+			position2.x = Mathf.SmoothStep(3.5f, 20, t);
+			fadeObjectsArray[1].transform.position = position2;
 	
-			float newX4;
-			float newX5 = newX4 = Mathf.SmoothStep(-3.5f, (float)(-20), t);
-			Vector3 vector5;
-			Vector3 position3 = vector5 = fadeObjectsArray[2].transform.position;
-            float newX6;
-			position3.x = newX6 = newX5;
-			Vector3 vector6;
-			fadeObjectsArray[2].transform.position = vector6 = position3;
+			Vector3 position3 = fadeObjectsArray[2].transform.position;
+			position3.x = Mathf.SmoothStep(-3.5f, -20, t);
+			fadeObjectsArray[2].transform.position = position3;
 	
-			float newZ4;
-			float newZ5 = newZ4 = Mathf.SmoothStep(-1.95f, (float)(-12), t);
-			Vector3 vector7;
-			Vector3 position4 = vector7 = fadeObjectsArray[3].transform.position;
-            float newZ6;
-			position4.z = newZ6 = newZ5;
-			Vector3 vector8;
-			fadeObjectsArray[3].transform.position = vector8 = position4;
+			Vector3 position4 = fadeObjectsArray[3].transform.position;
+			position4.z = Mathf.SmoothStep(-1.95f, -12, t);
+			fadeObjectsArray[3].transform.position = position4;
 			yield return null;
 		}
 		// Always true once the loop ends; the second set begins only after the first has gone.
@@ -169,7 +128,7 @@ public class videoIntroController : MonoBehaviour
 			while (secondSetIndex < secondSetObjectsArray.Length)
 			{
 				StartCoroutine(bringSecondImageSet(secondSetIndex));
-				yield return new WaitForSeconds((float)0.4);
+				yield return new WaitForSeconds(0.4f);
 				secondSetIndex++;
 			}
 		}
@@ -178,7 +137,7 @@ public class videoIntroController : MonoBehaviour
 	public virtual IEnumerator bringSecondImageSet(int _index)
 	{
 		// Index 4 waits 4 / 5 = 0.8 seconds, on top of the 0.4 second spacing between starts.
-		yield return new WaitForSeconds((float)(_index / 5f));
+		yield return new WaitForSeconds(_index / 5f);
 		float t = 0;
 		float alpha = 0;
 		while (t <= 1.0f)
@@ -187,37 +146,22 @@ public class videoIntroController : MonoBehaviour
 			t += Time.deltaTime * 1.4f;
 			alpha += Time.deltaTime * 1.4f;
 	
-			float newAlpha;
-			float alpha2 = newAlpha = alpha;
-			Color color2;
-			Color color = color2 = secondSetObjectsArray[_index].renderer.material.color;
-			float alpha3;
-			color.a = alpha3 = alpha2;
-			Color color3;
-			secondSetObjectsArray[_index].renderer.material.color = color3 = color;
+			Color color = secondSetObjectsArray[_index].renderer.material.color;
+			color.a = alpha;
+			secondSetObjectsArray[_index].renderer.material.color = color;
 
 			// Images 0 and 2 come from z 12; the others from z -12; all end at z 0.
 			if (_index == 0 || _index == 2)
 			{
-				float newZ;
-				float newZ2 = newZ = Mathf.SmoothStep((float)12, (float)0, t);
-				Vector3 vector;
-				Vector3 position = vector = secondSetObjectsArray[_index].transform.position;
-                float newZ3;
-				position.z = newZ3 = newZ2;
-				Vector3 vector2;
-				secondSetObjectsArray[_index].transform.position = vector2 = position;
+				Vector3 position = secondSetObjectsArray[_index].transform.position;
+				position.z = Mathf.SmoothStep(12, 0, t);
+				secondSetObjectsArray[_index].transform.position = position;
 			}
 			else
 			{
-				float newZ4;
-				float newZ5 = newZ4 = Mathf.SmoothStep((float)(-12), (float)0, t);
-				Vector3 vector3;
-				Vector3 position2 = vector3 = secondSetObjectsArray[_index].transform.position;
-                float newZ6;
-				position2.z = newZ6 = newZ5;
-				Vector3 vector4;
-				secondSetObjectsArray[_index].transform.position = vector4 = position2;
+				Vector3 position = secondSetObjectsArray[_index].transform.position;
+				position.z = Mathf.SmoothStep(-12, 0, t);
+				secondSetObjectsArray[_index].transform.position = position;
 			}
 			yield return null;
 		}
