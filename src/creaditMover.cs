@@ -15,7 +15,7 @@ public class creaditMover : MonoBehaviour
 	
 	public virtual void Start()
 	{
-		Screen.sleepTimeout = -1;
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 	}
 	
 	public virtual void LateUpdate()

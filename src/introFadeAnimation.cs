@@ -17,8 +17,8 @@ public class introFadeAnimation : MonoBehaviour
 	{
 		// Needed if this level is loaded while the video image is showing
 		Time.timeScale = 1.0f;
-		// -1 stops the screen from dimming or sleeping while the intro plays.
-		Screen.sleepTimeout = -1;
+		// Stops the screen from dimming or sleeping while the intro plays.
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 		Color color = renderer.material.color;
 	
 		// Starts fully transparent so the fade in brighten begins from nothing.

@@ -31,8 +31,7 @@ public class motherMover : MonoBehaviour{
 	}
 	
 	public virtual void  Start (){
-		// -1 is SleepTimeout.NeverSleep, keeping the screen awake on this screen.
-		Screen.sleepTimeout = -1;
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 		previousX = transform.position.x;
 		jumpOffset = 2;
 	}

@@ -36,7 +36,7 @@ public class videoIntroController : MonoBehaviour
 	public virtual IEnumerator Start()
 	{
 		// Screen stop autoshuting down with this value
-		Screen.sleepTimeout = -1;
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 		// Initial waiting for animation
 		yield return new WaitForSeconds(9.5f);
 		StartCoroutine(shootFirstSetOut());

@@ -179,9 +179,7 @@ public class worldManager : UnityEngine.MonoBehaviour
 		// Both branches set the same translated text, so world 7 never shows a count.
 		if (medals >= level_7_unlock_req) ((UnityEngine.TextMesh) medalTextLable[6].GetComponent(typeof(UnityEngine.TextMesh))).text = LanguageManager.Translate("LANG_WORLD_COMESOON");
 		else ((UnityEngine.TextMesh) medalTextLable[6].GetComponent(typeof(UnityEngine.TextMesh))).text = LanguageManager.Translate("LANG_WORLD_COMESOON");
-		// -1 equals SleepTimeout.NeverSleep, which keeps the screen awake while this screen is
-		// open.
-		UnityEngine.Screen.sleepTimeout = -1;
+		UnityEngine.Screen.sleepTimeout = UnityEngine.SleepTimeout.NeverSleep;
 	}
 
 	public virtual void Update()
