@@ -1,7 +1,8 @@
 using System;
+using UnityEngine;
 
 [System.Serializable]
-public class worldManager : UnityEngine.MonoBehaviour
+public class worldManager : MonoBehaviour
 {
 	[System.NonSerialized]
 	public static int episode;
@@ -11,15 +12,15 @@ public class worldManager : UnityEngine.MonoBehaviour
 
 	private int medals;
 
-	public UnityEngine.GameObject[] worldLocks;
+	public GameObject[] worldLocks;
 
-	public UnityEngine.GameObject[] worldButtons;
+	public GameObject[] worldButtons;
 
-	public UnityEngine.GameObject[] medalTextLable;
+	public GameObject[] medalTextLable;
 
-	public UnityEngine.Material soonToBeReleasedMat;
+	public Material soonToBeReleasedMat;
 
-	public UnityEngine.GameObject fullVersionBadge;
+	public GameObject fullVersionBadge;
 
 	/// <summary>
 	/// The requirements must not decrease from world to world, because each world is checked on its
@@ -53,25 +54,24 @@ public class worldManager : UnityEngine.MonoBehaviour
 	{
 		// playerMedal is the stored total across all worlds, and it alone decides unlocks. It is
 		// not recomputed from the per-level keys that countEpisodeMedals reads.
-		medals = UnityEngine.PlayerPrefs.GetInt("playerMedal");
+		medals = PlayerPrefs.GetInt("playerMedal");
 		// The first run saves episode 1 so later loads find the key. Init does not read episode
 		// again after setting it.
-		if (UnityEngine.PlayerPrefs.HasKey("episode"))
+		if (PlayerPrefs.HasKey("episode"))
 		{
-			episode = UnityEngine.PlayerPrefs.GetInt("episode");
+			episode = PlayerPrefs.GetInt("episode");
 			print("loading episode: " + episode);
 		}
 		else
 		{
-			UnityEngine.PlayerPrefs.SetInt("episode", 1);
+			PlayerPrefs.SetInt("episode", 1);
 			episode = 1;
 			print("this is the first run and episode is 1");
 		}
-		var i = default(int);
 		// Every world starts locked and dimmed to alpha 0.98; the checks below raise alpha to 1
 		// and hide the lock only for worlds that pass. This loop also indexes worldButtons by
 		// worldLocks.Length, so worldButtons needs at least that many entries.
-		for (i = 0; i < worldLocks.Length; i++)
+		for (var i = 0; i < worldLocks.Length; i++)
 		{
 			worldLocks[i].active = true;
 			var alpha = 0.98f;
@@ -160,26 +160,26 @@ public class worldManager : UnityEngine.MonoBehaviour
 	{
 		// Init runs after this short delay rather than in Start's first frame, so the delay also
 		// holds back the medal labels and the sleep setting.
-		yield return new UnityEngine.WaitForSeconds(0.03f);
+		yield return new WaitForSeconds(0.03f);
 		Init();
-		((UnityEngine.TextMesh) medalTextLable[0].GetComponent(typeof(UnityEngine.TextMesh))).text = countEpisodeMedals(1) + "/10";
+		((TextMesh) medalTextLable[0].GetComponent(typeof(TextMesh))).text = countEpisodeMedals(1) + "/10";
 		// The label shows the medal count out of 10 once the medal total reaches the requirement,
 		// and " x  " followed by the requirement otherwise. Unlike Init, this check ignores
 		// releaseEpisode, so an unreleased world can still show its count.
-		if (medals >= level_2_unlock_req) ((UnityEngine.TextMesh) medalTextLable[1].GetComponent(typeof(UnityEngine.TextMesh))).text = countEpisodeMedals(2) + "/10";
-		else ((UnityEngine.TextMesh) medalTextLable[1].GetComponent(typeof(UnityEngine.TextMesh))).text = " x  " + level_2_unlock_req;
-		if (medals >= level_3_unlock_req) ((UnityEngine.TextMesh) medalTextLable[2].GetComponent(typeof(UnityEngine.TextMesh))).text = countEpisodeMedals(3) + "/10";
-		else ((UnityEngine.TextMesh) medalTextLable[2].GetComponent(typeof(UnityEngine.TextMesh))).text = " x  " + level_3_unlock_req;
-		if (medals >= level_4_unlock_req) ((UnityEngine.TextMesh) medalTextLable[3].GetComponent(typeof(UnityEngine.TextMesh))).text = countEpisodeMedals(4) + "/10";
-		else ((UnityEngine.TextMesh) medalTextLable[3].GetComponent(typeof(UnityEngine.TextMesh))).text = " x  " + level_4_unlock_req;
-		if (medals >= level_5_unlock_req) ((UnityEngine.TextMesh) medalTextLable[4].GetComponent(typeof(UnityEngine.TextMesh))).text = countEpisodeMedals(5) + "/10";
-		else ((UnityEngine.TextMesh) medalTextLable[4].GetComponent(typeof(UnityEngine.TextMesh))).text = " x  " + level_5_unlock_req;
-		if (medals >= level_6_unlock_req) ((UnityEngine.TextMesh) medalTextLable[5].GetComponent(typeof(UnityEngine.TextMesh))).text = countEpisodeMedals(6) + "/10";
-		else ((UnityEngine.TextMesh) medalTextLable[5].GetComponent(typeof(UnityEngine.TextMesh))).text = " x  " + level_6_unlock_req;
+		if (medals >= level_2_unlock_req) ((TextMesh) medalTextLable[1].GetComponent(typeof(TextMesh))).text = countEpisodeMedals(2) + "/10";
+		else ((TextMesh) medalTextLable[1].GetComponent(typeof(TextMesh))).text = " x  " + level_2_unlock_req;
+		if (medals >= level_3_unlock_req) ((TextMesh) medalTextLable[2].GetComponent(typeof(TextMesh))).text = countEpisodeMedals(3) + "/10";
+		else ((TextMesh) medalTextLable[2].GetComponent(typeof(TextMesh))).text = " x  " + level_3_unlock_req;
+		if (medals >= level_4_unlock_req) ((TextMesh) medalTextLable[3].GetComponent(typeof(TextMesh))).text = countEpisodeMedals(4) + "/10";
+		else ((TextMesh) medalTextLable[3].GetComponent(typeof(TextMesh))).text = " x  " + level_4_unlock_req;
+		if (medals >= level_5_unlock_req) ((TextMesh) medalTextLable[4].GetComponent(typeof(TextMesh))).text = countEpisodeMedals(5) + "/10";
+		else ((TextMesh) medalTextLable[4].GetComponent(typeof(TextMesh))).text = " x  " + level_5_unlock_req;
+		if (medals >= level_6_unlock_req) ((TextMesh) medalTextLable[5].GetComponent(typeof(TextMesh))).text = countEpisodeMedals(6) + "/10";
+		else ((TextMesh) medalTextLable[5].GetComponent(typeof(TextMesh))).text = " x  " + level_6_unlock_req;
 		// Both branches set the same translated text, so world 7 never shows a count.
-		if (medals >= level_7_unlock_req) ((UnityEngine.TextMesh) medalTextLable[6].GetComponent(typeof(UnityEngine.TextMesh))).text = LanguageManager.Translate("LANG_WORLD_COMESOON");
-		else ((UnityEngine.TextMesh) medalTextLable[6].GetComponent(typeof(UnityEngine.TextMesh))).text = LanguageManager.Translate("LANG_WORLD_COMESOON");
-		UnityEngine.Screen.sleepTimeout = UnityEngine.SleepTimeout.NeverSleep;
+		if (medals >= level_7_unlock_req) ((TextMesh) medalTextLable[6].GetComponent(typeof(TextMesh))).text = LanguageManager.Translate("LANG_WORLD_COMESOON");
+		else ((TextMesh) medalTextLable[6].GetComponent(typeof(TextMesh))).text = LanguageManager.Translate("LANG_WORLD_COMESOON");
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 	}
 
 	public virtual void Update()
@@ -194,84 +194,83 @@ public class worldManager : UnityEngine.MonoBehaviour
 	public virtual int countEpisodeMedals(int _episode)
 	{
 		var medalCount = 0;
-		var selectedEpisode = _episode;
-		if (selectedEpisode == 1)
+		if (_episode == 1)
 		{
-			if (UnityEngine.PlayerPrefs.GetInt("level_01_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_02_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_03_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_04_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_05_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_06_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_07_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_08_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_09_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_10_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_01_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_02_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_03_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_04_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_05_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_06_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_07_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_08_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_09_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_10_medal") == 1) medalCount++;
 		}
-		else if (selectedEpisode == 2)
+		else if (_episode == 2)
 		{
-			if (UnityEngine.PlayerPrefs.GetInt("level_11_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_12_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_13_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_14_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_15_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_16_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_17_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_18_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_19_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_20_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_11_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_12_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_13_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_14_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_15_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_16_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_17_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_18_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_19_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_20_medal") == 1) medalCount++;
 		}
-		else if (selectedEpisode == 3)
+		else if (_episode == 3)
 		{
-			if (UnityEngine.PlayerPrefs.GetInt("level_21_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_22_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_23_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_24_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_25_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_26_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_27_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_28_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_29_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_30_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_21_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_22_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_23_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_24_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_25_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_26_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_27_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_28_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_29_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_30_medal") == 1) medalCount++;
 		}
-		else if (selectedEpisode == 4)
+		else if (_episode == 4)
 		{
-			if (UnityEngine.PlayerPrefs.GetInt("level_31_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_32_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_33_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_34_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_35_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_36_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_37_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_38_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_39_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_40_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_31_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_32_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_33_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_34_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_35_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_36_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_37_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_38_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_39_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_40_medal") == 1) medalCount++;
 		}
-		else if (selectedEpisode == 5)
+		else if (_episode == 5)
 		{
-			if (UnityEngine.PlayerPrefs.GetInt("level_41_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_42_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_43_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_44_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_45_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_46_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_47_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_48_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_49_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_50_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_41_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_42_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_43_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_44_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_45_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_46_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_47_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_48_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_49_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_50_medal") == 1) medalCount++;
 		}
-		else if (selectedEpisode == 6)
+		else if (_episode == 6)
 		{
-			if (UnityEngine.PlayerPrefs.GetInt("level_51_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_52_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_53_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_54_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_55_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_56_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_57_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_58_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_59_medal") == 1) medalCount++;
-			if (UnityEngine.PlayerPrefs.GetInt("level_60_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_51_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_52_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_53_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_54_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_55_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_56_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_57_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_58_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_59_medal") == 1) medalCount++;
+			if (PlayerPrefs.GetInt("level_60_medal") == 1) medalCount++;
 		}
 		return medalCount;
 	}
