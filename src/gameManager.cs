@@ -105,7 +105,7 @@ public class gameManager : MonoBehaviour {
 			gameOver();
 		}
 		
-		StartCoroutine(keepTimeTrack());//play" ve geri sar覺lacak (gecen saniyeye gore)
+		StartCoroutine(keepTimeTrack());//play" ve geri sarılacak (gecen saniyeye gore)
 		touchManager();
 		//watch the button alpha
 		if (checkerBoard.active || bombCount < 1) {//make bomb button a litle bit see througth if 
@@ -134,7 +134,7 @@ public class gameManager : MonoBehaviour {
 	/// </summary>
 	IEnumerator keepTimeTrack(){
 		GlobalGameStateManager.totalGameTimePassed = Time.time;
-		if(save){//halihaz覺rda kay覺t yapmad覺ysa
+		if(save){//halihazırda kayıt yapmadıysa
 			save = false;//flag
 			//kaydet
 			PlayerPrefs.SetFloat("totalGameTimePassed",
