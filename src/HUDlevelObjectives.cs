@@ -12,7 +12,7 @@ public class HUDlevelObjectives : MonoBehaviour
 		switch (iconIndex)
 		{
 	          case 1:
-	          ((TextMesh)GetComponent(typeof(TextMesh))).text = (Application.loadedLevelName.ToString()).Substring(6,2);
+	          ((TextMesh)GetComponent(typeof(TextMesh))).text = Application.loadedLevelName.Substring(6,2);
 	          break;
 	          case 2:
 	          ((TextMesh)GetComponent(typeof(TextMesh))).text = gameManager.thisLevelBombsForMedal.ToString();

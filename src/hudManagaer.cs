@@ -192,13 +192,13 @@ public class hudManagaer : MonoBehaviour
 	{
 		// Checks every touch, so two fingers starting on the same button in one frame apply it
 		// twice.
-		foreach (Touch ua in Input.touches)
+		foreach (Touch touch in Input.touches)
         {
 	         // finger was touched
-	         if (ua.phase == TouchPhase.Began)
+	         if (touch.phase == TouchPhase.Began)
 	         {
 				RaycastHit hit;
-				Ray ray = Camera.main.ScreenPointToRay(ua.position);
+				Ray ray = Camera.main.ScreenPointToRay(touch.position);
 	         	
 		        if(Physics.Raycast(ray, out hit)){
 		        	//which object hit
@@ -253,26 +253,26 @@ public class hudManagaer : MonoBehaviour
 				        // Level names must hold one number. Levels 1-10 go to episode 1, 11-20 to
 				        // episode 2, and so on up to 60; numbers outside that range leave the
 				        // scene unchanged.
-				        if(convertToInt(Application.loadedLevelName.ToString()) < 11) 
+				        if(convertToInt(Application.loadedLevelName) < 11) 
 				        {
 							Application.LoadLevel("level_Selection_ep1");
-						}else if((convertToInt(Application.loadedLevelName.ToString()) < 21) && (convertToInt(Application.loadedLevelName.ToString()) >= 11))
+						}else if((convertToInt(Application.loadedLevelName) < 21) && (convertToInt(Application.loadedLevelName) >= 11))
 						{
 							Application.LoadLevel("level_Selection_ep2");
 							
-						}else if((convertToInt(Application.loadedLevelName.ToString()) < 31) && (convertToInt(Application.loadedLevelName.ToString()) >= 21))
+						}else if((convertToInt(Application.loadedLevelName) < 31) && (convertToInt(Application.loadedLevelName) >= 21))
 						{
 							Application.LoadLevel("level_Selection_ep3");
 							
-						}else if((convertToInt(Application.loadedLevelName.ToString()) < 41) && (convertToInt(Application.loadedLevelName.ToString()) >= 31))
+						}else if((convertToInt(Application.loadedLevelName) < 41) && (convertToInt(Application.loadedLevelName) >= 31))
 						{
 							Application.LoadLevel("level_Selection_ep4");
 							
-						}else if((convertToInt(Application.loadedLevelName.ToString()) < 51) && (convertToInt(Application.loadedLevelName.ToString()) >= 41))
+						}else if((convertToInt(Application.loadedLevelName) < 51) && (convertToInt(Application.loadedLevelName) >= 41))
 						{
 							Application.LoadLevel("level_Selection_ep5");
 							
-						}else if((convertToInt(Application.loadedLevelName.ToString()) < 61) && (convertToInt(Application.loadedLevelName.ToString()) >= 51))
+						}else if((convertToInt(Application.loadedLevelName) < 61) && (convertToInt(Application.loadedLevelName) >= 51))
 						{
 							Application.LoadLevel("level_Selection_ep6");
 						}

@@ -198,8 +198,7 @@ public class medalCounter : MonoBehaviour
 		PlayerPrefs.SetInt("playerMedal",medals);
 
 		//check if total beated levels == 60 -> show end credits
-		int totalBeatedLvls = 0;
-		totalBeatedLvls = totalBeatedLevelsCounter.countBeatedLevels();
+		int totalBeatedLvls = totalBeatedLevelsCounter.countBeatedLevels();
 		PlayerPrefs.SetInt("totalBeatedLevels",totalBeatedLvls);
 		print("TotalBeatedLevels: "+ totalBeatedLvls);
 		// 60 is the total number of levels, ten per episode across six episodes. Changing the

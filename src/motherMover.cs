@@ -19,11 +19,10 @@ public class motherMover : MonoBehaviour{
 	
 	public virtual void  Awake (){
 		//sets the mother to the zero position at the begining
-		var _myPos = 0;
 		// Start reads this x into previousX, so the first swipe is measured from the first stop at
 		// 0.
 		Vector3 _startPos = transform.position;
-		_startPos.x = _myPos;
+		_startPos.x = 0;
 		transform.position = _startPos;
 		
 		canSlide = true;
@@ -42,17 +41,15 @@ public class motherMover : MonoBehaviour{
 		
 		//LIMIT moving left
 		if(transform.position.x > 0){
-			var _myPos = 0;
 			Vector3 _limitPos = transform.position;
-			_limitPos.x = _myPos;
+			_limitPos.x = 0;
 			transform.position = _limitPos;
 		}
 		
 		//LIMIT moving right
 		if(transform.position.x < -54){
-			var _myPos2 = -54;
 			Vector3 _limitPos2 = transform.position;
-			_limitPos2.x = _myPos2;
+			_limitPos2.x = -54;
 			transform.position = _limitPos2;
 		}
 	}
@@ -68,38 +65,31 @@ public class motherMover : MonoBehaviour{
 		// Exact comparison: marker and title change only while x sits on a stop; stop -9n uses
 		// bulbPositions[n], so it needs seven entries.
 		if(_myPos == 0){
-			var _bulbPos = bulbPositions[0];
-			setBulbX(_bulbPos);
+			setBulbX(bulbPositions[0]);
 			levelTitle.GetComponent<TextMesh>().text = LanguageManager.Translate("LANG_WORLD_LEVNAME_01");
 		}
 		if(_myPos == - 9){
-			var _bulbPos1 = bulbPositions[1];
-			setBulbX(_bulbPos1);
+			setBulbX(bulbPositions[1]);
 			levelTitle.GetComponent<TextMesh>().text = LanguageManager.Translate("LANG_WORLD_LEVNAME_02");
 		}
 		if(_myPos == - 18){
-			var _bulbPos2 = bulbPositions[2];
-			setBulbX(_bulbPos2);
+			setBulbX(bulbPositions[2]);
 			levelTitle.GetComponent<TextMesh>().text = LanguageManager.Translate("LANG_WORLD_LEVNAME_03");
 		}
 		if(_myPos == - 27){
-			var _bulbPos3 = bulbPositions[3];
-			setBulbX(_bulbPos3);
+			setBulbX(bulbPositions[3]);
 			levelTitle.GetComponent<TextMesh>().text = LanguageManager.Translate("LANG_WORLD_LEVNAME_04");
 		}
 		if(_myPos == - 36){
-			var _bulbPos4 = bulbPositions[4];
-			setBulbX(_bulbPos4);
+			setBulbX(bulbPositions[4]);
 			levelTitle.GetComponent<TextMesh>().text = LanguageManager.Translate("LANG_WORLD_LEVNAME_05");
 		}
 		if(_myPos == - 45){
-			var _bulbPos5 = bulbPositions[5];
-			setBulbX(_bulbPos5);
+			setBulbX(bulbPositions[5]);
 			levelTitle.GetComponent<TextMesh>().text = LanguageManager.Translate("LANG_WORLD_LEVNAME_06");
 		}
 		if(_myPos == - 54){
-			var _bulbPos6 = bulbPositions[6];
-			setBulbX(_bulbPos6);
+			setBulbX(bulbPositions[6]);
 			levelTitle.GetComponent<TextMesh>().text = LanguageManager.Translate("LANG_WORLD_LEVNAME_07");
 		}
 	}
@@ -251,9 +241,8 @@ public class motherMover : MonoBehaviour{
 				else if(transform.position.x % 9 == 0){
 					sp = (int)(transform.position.x + 1);
 				}
-				var mySp = sp;
 				Vector3 _placePos = transform.position;
-				_placePos.x = mySp;
+				_placePos.x = sp;
 				transform.position = _placePos;
 				previousX = transform.position.x;
 				canSlide = true;

@@ -40,15 +40,14 @@ public class nextLevelBtn : MonoBehaviour
         Touch[] touches = Input.touches;
         for (int i = 0, count = touches.Length; i < count; i++)
         {
-            Touch cont = touches[i];
-            if (cont.phase == TouchPhase.Began)
+            Touch touch = touches[i];
+            if (touch.phase == TouchPhase.Began)
             {
                 RaycastHit hitInfo = new RaycastHit();
-                Ray ray = Camera.main.ScreenPointToRay(cont.position);
+                Ray ray = Camera.main.ScreenPointToRay(touch.position);
                 if (Physics.Raycast(ray, out hitInfo))
                 {
-                    string objectHitName = hitInfo.transform.gameObject.name;
-                    string buttonName = objectHitName;
+                    string buttonName = hitInfo.transform.gameObject.name;
                     if (buttonName == "nextLevelBtn")
                     {
                         makeButtonBigger(hitInfo.transform.gameObject);

@@ -93,7 +93,7 @@ arrowPlane.active = true;
 // Waits until the finger is lifted and a "bomb"-tagged object exists, then moves on to step 8.
 if (Input.touchCount < 1 && GameObject.FindWithTag("bomb") != null)
 {
-MonoBehaviour.print("bomb placement succesful");
+print("bomb placement succesful");
 textTutCounter++;
 nextTutButton.active = true;
 touchBlockerPlane.active = true;
@@ -112,7 +112,7 @@ nextTutButton.active = false;
 if (Input.touchCount < 1 && GameObject.FindWithTag("bomb") == null 
 && delayFlag)
 {
-MonoBehaviour.print("blast succesful");
+print("blast succesful");
 delayFlag = false;
 StartCoroutine( waitAndCheck(4f));
 }
@@ -132,7 +132,7 @@ if (textTutCounter == 13)
 {
 delayFlag = true;
 }
-MonoBehaviour.print("Tut: #" + textTutCounter);
+print("Tut: #" + textTutCounter);
 }
 
 public virtual  IEnumerator  activeWithDelay ( float _delay  )
@@ -161,8 +161,7 @@ textTutCounter = 11;
 
 public virtual void  touchManager ()
 {
-Touch[] ts = Input.touches;
-Touch[] touches =  ts;
+Touch[] touches = Input.touches;
 for (int i = 0; i < touches.Length; i++)
 {
 Touch touch =  touches[i];
@@ -175,8 +174,7 @@ Ray ray =  Camera.main.ScreenPointToRay(touch.position);
 if (Physics.Raycast(ray, out hit))
 {
 string hitName =  hit.transform.gameObject.name;
-string press0 =  hitName;
-if (press0 == "nextTutBtn")
+if (hitName == "nextTutBtn")
 {
 if (textTutCounter == 10)
 {
