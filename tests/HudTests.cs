@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 2 to 4: bonus creatures, the in-level HUD and the win-screen buttons.</summary>
+/// <summary>Bonus creatures, the in-level HUD and the win-screen buttons.</summary>
 public class HudTests : SceneTest
 {
 	[Theory]

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 1, playing a level, and the rules it rests on.</summary>
+/// <summary>Playing a level, and the rules it rests on.</summary>
 public class LevelTests : SceneTest
 {
 	// The enemy stands at (2, 0), the friend at (-5, 3), the crate at (6, 3).

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 5 to 8: the main menu's figures, languages, world and level selection.</summary>
+/// <summary>The main menu's figures, languages, world and level selection.</summary>
 public class MenuTests : SceneTest
 {
 	[Fact]

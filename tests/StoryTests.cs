@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 9 to 12: the tutorial, the logo and intros, the credits and the achievements list.</summary>
+/// <summary>The tutorial, the logo and intros, the credits and the achievements list.</summary>
 public class StoryTests : SceneTest
 {
 	static string Step() { return Find("bubble").renderer.material.name; }
