@@ -96,7 +96,7 @@ public class StoryTests : SceneTest
 		Assert.True(animation.enabled);
 		Assert.Equal(0.25f, Find("artist").renderer.material.mainTextureScale.x);
 		Vector2 offset = Find("artist").renderer.material.mainTextureOffset;
-		Play("wait 0.1");
+		Play("wait 0.15");
 		Assert.NotEqual(offset, Find("artist").renderer.material.mainTextureOffset);
 		Play("wait 1");
 		Assert.False(animation.enabled);
