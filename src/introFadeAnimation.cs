@@ -75,11 +75,8 @@ public class introFadeAnimation : MonoBehaviour
 	
 			Vector3 localScale = background.transform.localScale;
 			localScale.x += 0.002f;
+			localScale.z += 0.0012f;
 			background.transform.localScale = localScale;
-	
-			Vector3 localScale2 = background.transform.localScale;
-			localScale2.z += 0.0012f;
-			background.transform.localScale = localScale2;
 	
 			Vector3 position2 = background.transform.position;
 			position2.z -= 0.002f;
